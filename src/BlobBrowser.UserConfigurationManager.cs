@@ -26,7 +26,8 @@ namespace BlobBrowser
         public static void CheckAccount(Account account)
         {
             CloudStorageAccount storageAcount;
-            if(!CloudStorageUtils.TryParse(account, out storageAcount))
+            // The library takes an empty key as a shared key that can sign nothing.
+            if(string.IsNullOrEmpty(account.Key) || !CloudStorageUtils.TryParse(account, out storageAcount))
             {
                 throw new ApplicationException("The account is invalid.");
             }

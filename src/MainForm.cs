@@ -54,8 +54,10 @@ namespace BlobBrowser
             // need to refresh the blobs
             UserContext.CurrentAccount = tabAccounts.SelectedTab.Tag as Account;
             // Setting CurrentAccount before the refresh matters, because the blob explorer lists
-            // containers for whatever account UserContext holds at that moment.
-            _blobExplorer.RefreshContainers();
+            // containers for whatever account UserContext holds at that moment. The first tab is
+            // selected while the tabs are built, before the blob explorer exists; it then lists
+            // the containers itself when it loads.
+            _blobExplorer?.RefreshContainers();
         }
 
         #endregion

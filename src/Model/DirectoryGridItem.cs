@@ -1,0 +1,6 @@
+namespace BlobBrowser.Model
+{
+    public class DirectoryGridItem : ExplorerGridItem
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BlobBrowser.Model
+{
+    public class FileGridItem : ExplorerGridItem
+    {
+    }
+}
