@@ -106,10 +106,10 @@ namespace BlobBrowser.UIControls
                                          Width = 180,
                                          Text = DateTime.Now.ToShortTimeString() + "    "
             };
-            this.commandTabBar.Controls.Add(tabPage);
             // Registered before the page can be drawn, because DrawItem looks every page up in
             // _tabColors.
             this._tabColors.Add(tabPage, Color.Transparent);
+            this.commandTabBar.Controls.Add(tabPage);
             AzCopyOutputControl cmdOutputControl = new AzCopyOutputControl(azCopyParameter)
             {
                 Dock = DockStyle.Fill
