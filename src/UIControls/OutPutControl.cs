@@ -59,7 +59,6 @@ namespace BlobBrowser.UIControls
                     CloseIconSize,
                     CloseIconSize);
             }
-            e.Graphics.Dispose();
         }
 
         private void commandTabBar_MouseDown(object sender, MouseEventArgs e)
