@@ -72,9 +72,9 @@ namespace BlobBrowser
         /// </summary>
         public static void DeleteBlob(CloudBlobContainer container, CloudBlobDirectory dir)
         {
-            // Without flat listing, only direct children are returned; blobs in nested
-            // subdirectories are not deleted.
-            var blobs = dir.ListBlobs(false);
+            // Flat listing returns every blob under the directory, nested subdirectories
+            // included, so the whole directory goes.
+            var blobs = dir.ListBlobs(true);
             foreach (var blob in blobs) {
                 if (blob is ICloudBlob) {
                     (blob as ICloudBlob).DeleteIfExists(DeleteSnapshotsOption.None, null, null, null);

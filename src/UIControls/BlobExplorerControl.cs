@@ -533,6 +533,9 @@ namespace BlobBrowser.UIControls
 
         public string GetCurrentPath()
         {
+            // No container chosen yet: an empty path, which the caller takes as nothing to copy to.
+            if (_currentContainer == null)
+                return "";
             // The container URI and relative path are joined with a slash. A container ending in
             // "/c" with the path "a/b/" gives ".../c/a/b/".
             var currentPath = string.Format("{0}/{1}", _currentContainer.Uri, _currentRelativePath);
