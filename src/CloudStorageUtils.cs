@@ -17,8 +17,8 @@ namespace BlobBrowser
         {
             // The China endpoint is added only when that option is set; otherwise the library's
             // default endpoint is used.
-            string blobEndpoint = account.UseChinaEndpoint ? $"BlobEndpoint=http://{account.Name}.blob.core.chinacloudapi.cn/;" : "";
             string protocol = account.UserHttps ? "https" : "http";
+            string blobEndpoint = account.UseChinaEndpoint ? $"BlobEndpoint={protocol}://{account.Name}.blob.core.chinacloudapi.cn/;" : "";
             // The result is a standard storage connection string that carries the account key.
             string connectionString = $"{blobEndpoint}DefaultEndpointsProtocol={protocol};AccountName={account.Name};AccountKey={account.Key}";
             return CloudStorageAccount.TryParse(connectionString, out storageAccount);

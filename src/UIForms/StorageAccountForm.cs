@@ -45,6 +45,8 @@ namespace BlobBrowser.UIForms
             tbName.Text = "";
             tbKey.Text = "";
             tbDisplayName.Text = "";
+            cbUseHttps.Checked = false;
+            cbUseChinaEndpoint.Checked = false;
             RefreshAccounts();
         }
 
