@@ -1,6 +1,10 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using BlobBrowser.Model;
 using Microsoft.WindowsAzure.Storage;
 using Microsoft.WindowsAzure.Storage.Blob;
@@ -22,6 +26,9 @@ namespace BlobBrowser.Tests
             // Isolated storage lives under XDG_CONFIG_HOME on Mono: keep the user's saved accounts
             // out of reach of the tests.
             UseFreshConfiguration();
+            // Constants.AcCopy looks for .\AzCopy\AzCopy.exe from the working folder; the test
+            // command builds the AzCopy stand-in beside the tests.
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
         }
 
         public static void UseFreshConfiguration()
@@ -54,6 +61,49 @@ namespace BlobBrowser.Tests
             string folder = Path.Combine(Path.GetTempPath(), "BlobBrowser.Tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return folder;
+        }
+
+        /// <summary>
+        /// Runs the window messages of forms shown by a test until the condition holds.
+        /// </summary>
+        public static void Pump(Func<bool> condition)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "timed out waiting on the window");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Makes BackgroundWorker completions come back on the test's thread, as they do on the
+        /// program's UI thread.
+        /// </summary>
+        public static void UseWindowsFormsContext()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// Calls a control's event handler as the event would.
+        /// </summary>
+        public static void Raise(object owner, string handler, object sender = null)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(owner, new[] { sender ?? owner, EventArgs.Empty });
         }
 
         private static string FindRepositoryRoot()
