@@ -21,11 +21,12 @@ for name in $names; do
 done
 grep -qF "127.0.0.1$hosts" /etc/hosts || echo "127.0.0.1$hosts" >> /etc/hosts
 
-# A certificate for the accounts' host names, trusted by Mono through the system store.
+# A certificate for the accounts' host names, trusted by Mono through the system store. Its
+# name is new each time, so that Mono never takes an older one of the same name for it.
 if [ ! -f tls/cert.pem ]; then
     mkdir -p tls
     san=$(for h in $hosts; do printf 'DNS:%s,' "$h"; done)
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=BlobBrowser stand-in service" \
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=BlobBrowser stand-in service $(date +%s)" \
         -addext "subjectAltName=${san%,}" -addext "basicConstraints=critical,CA:TRUE" \
         -keyout tls/key.pem -out tls/cert.pem 2> /dev/null
 fi
