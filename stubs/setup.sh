@@ -6,7 +6,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
-packages="mono-devel libmono-system-windows-forms4.0-cil libgdiplus xvfb ca-certificates-mono openssl"
+packages="mono-devel libmono-system-windows-forms4.0-cil libgdiplus xvfb x11-utils ca-certificates-mono openssl"
 if ! dpkg -s $packages > /dev/null 2>&1; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $packages > /dev/null
@@ -48,7 +48,10 @@ start_azurite() {
 start_azurite 80
 start_azurite 443 --cert tls/cert.pem --key tls/key.pem
 
-if [ -z "${DISPLAY:-}" ] && [ ! -e /tmp/.X11-unix/X99 ]; then
+# A lock or socket left by an Xvfb that has ended is taken away first.
+answering() { DISPLAY=:99 xdpyinfo > /dev/null 2>&1; }
+if [ -z "${DISPLAY:-}" ] && ! answering; then
+    rm -f /tmp/.X99-lock /tmp/.X11-unix/X99
     nohup Xvfb :99 -screen 0 1280x800x24 > /dev/null 2>&1 &
-    for _ in $(seq 50); do [ -e /tmp/.X11-unix/X99 ] && break; sleep 0.2; done
+    for _ in $(seq 50); do answering && break; sleep 0.2; done
 fi
