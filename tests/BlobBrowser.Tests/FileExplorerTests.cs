@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -57,6 +59,37 @@ namespace BlobBrowser.Tests
                 File.WriteAllText(Path.Combine(folder, "inner", "new.txt"), "x");
                 explorer.RefreshExplorer();
                 Assert.Equal(new[] { "new.txt" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+            }
+        }
+
+        [Fact]
+        public void ExplorerButtonOpensTheCurrentFolderInTheFileManager()
+        {
+            StandIn.UseWindowsFormsContext();
+            string folder = StandIn.NewFolder();
+            // An explorer.exe of the test's own, first on PATH, records the folder it is given.
+            string bin = StandIn.NewFolder();
+            string opened = Path.Combine(bin, "opened");
+            File.WriteAllText(Path.Combine(bin, "explorer.exe"), "#!/bin/sh\necho \"$1\" > " + opened + "\n");
+            Process.Start("chmod", "+x " + Path.Combine(bin, "explorer.exe")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + path);
+            try
+            {
+                using (var form = new Form())
+                {
+                    var explorer = new FileExplorerControl { Dock = DockStyle.Fill };
+                    form.Controls.Add(explorer);
+                    form.Show();
+                    explorer.CurrentDirectory = folder;
+                    StandIn.Field<ToolStripButton>(explorer, "btnExplorer").PerformClick();
+                    StandIn.Pump(() => File.Exists(opened) && File.ReadAllText(opened).EndsWith("\n"));
+                    Assert.Equal(folder + "\n", File.ReadAllText(opened));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
             }
         }
     }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BlobBrowser.UIControls;
+using BlobBrowser.UIForms;
 using Microsoft.WindowsAzure.Storage.Blob;
 using Xunit;
 
@@ -99,6 +100,40 @@ namespace BlobBrowser.Tests
                 StandIn.Field<ToolStripComboBox>(blobExplorer, "cbView").SelectedItem = "Files";
                 StandIn.Pump(() => names().SequenceEqual(new[] { "a.txt", "top/b.txt", "top/sub/c.txt" }));
                 StandIn.Pump(() => status.Text.StartsWith("3 blob(s)"));
+            }
+            container.Delete();
+        }
+
+        [Fact]
+        public void PropertiesButtonShowsTheSelectedBlobsOwnValues()
+        {
+            var account = StandIn.Account(1);
+            var container = StandIn.NewContainer(account, "a.txt", "bb.txt");
+            BlobExplorerControl blobExplorer;
+
+            using (var form = OpenMainForm(out blobExplorer, account))
+            {
+                var list = StandIn.Field<ListView>(blobExplorer, "lvFiles");
+                ChooseContainer(blobExplorer, container);
+                StandIn.Pump(() => list.Items.Count == 2);
+                list.Items[1].Selected = true;
+                // The dialog is modal: a timer on the same thread reads it and closes it.
+                var shown = new List<string>();
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var dialog in Application.OpenForms.OfType<BlobPropertiesForm>().ToList())
+                        {
+                            shown.AddRange(new[] { "tbName", "tbUri", "tbLength", "tbBlobType" }.Select(n => StandIn.Field<TextBox>(dialog, n).Text));
+                            dialog.Close();
+                        }
+                    };
+                    timer.Start();
+                    StandIn.Field<ToolStripButton>(blobExplorer, "btnProperties").PerformClick();
+                }
+                var blob = container.GetBlockBlobReference("bb.txt");
+                Assert.Equal(new[] { "bb.txt", blob.Uri.ToString(), "17 B (17 bytes)", "BlockBlob" }, shown);
             }
             container.Delete();
         }
