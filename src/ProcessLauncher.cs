@@ -80,12 +80,18 @@ namespace BlobBrowser
 
             if (process.HasExited)
             {
-                processExited(process.ExitCode);
-                return process.ExitCode;
+                // The timed wait does not wait for the redirected output; this one returns once
+                // every line has reached the handlers, so the exit callback comes after the last.
+                process.WaitForExit();
+                int exitCode = process.ExitCode;
+                process.Dispose();
+                processExited(exitCode);
+                return exitCode;
             }
             // On timeout the process is killed and -1 is reported, keeping it apart from the
             // utility's own exit codes.
             process.Kill();
+            process.Dispose();
             processExited(-1);
             return -1;
         }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using BlobBrowser.Model;
 using BlobBrowser.UIForms;
@@ -94,17 +93,18 @@ namespace BlobBrowser.Tests
         {
             var output = new List<string>();
             var errors = new List<string>();
-            int exited = int.MinValue;
+            int exited = int.MinValue, outputAtExit = 0, errorsAtExit = 0;
 
-            int ret = new ProcessLauncher().Run("/bin/sh", "-c \"echo one; echo two; echo three 1>&2; exit 3\"",
+            // Enough lines that the program has exited before they are all read.
+            int ret = new ProcessLauncher().Run("/bin/sh", "-c \"seq 1 20000; echo three 1>&2; exit 3\"",
                 (s, e) => { if (e.Data != null) lock (output) output.Add(e.Data); },
                 (s, e) => { if (e.Data != null) lock (errors) errors.Add(e.Data); },
-                code => exited = code);
+                code => { exited = code; outputAtExit = output.Count; errorsAtExit = errors.Count; });
 
             Assert.Equal(3, ret);
             Assert.Equal(3, exited);
-            Assert.True(SpinWait.SpinUntil(() => output.Count == 2 && errors.Count == 1, 5000));
-            Assert.Equal(new[] { "one", "two" }, output);
+            Assert.Equal(new[] { 20000, 1 }, new[] { outputAtExit, errorsAtExit });
+            Assert.Equal(Enumerable.Range(1, 20000).Select(i => i.ToString()), output);
             Assert.Equal(new[] { "three" }, errors);
         }
 
