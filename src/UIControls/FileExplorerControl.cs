@@ -19,7 +19,8 @@ namespace BlobBrowser.UIControls
         public event PropertyChangedEventHandler PropertyChanged;
         /// <summary>
         /// Setting this reloads the file list and rebuilds the path bar every time, even when the
-        /// value is unchanged; a path that does not exist throws from the directory listing.
+        /// value is unchanged; a folder that can't be listed is refused with a message, and the
+        /// current folder stays.
         /// </summary>
         public string CurrentDirectory
         {
@@ -29,11 +30,22 @@ namespace BlobBrowser.UIControls
             }
             set
             {
+                string previousDirectory = _currentDirectory;
                 _currentDirectory = value;
-                // The notification comes before the reload so the hidden bound text box is updated
-                // even if listing the folder then throws.
+                // The notification comes before the reload so the hidden bound text box is updated;
+                // when listing the folder fails, the previous folder is set back.
                 NotifyPropertyChanged("CurrentDirectory");
-                this.LoadFiles();
+                try
+                {
+                    this.LoadFiles();
+                }
+                catch (Exception ex) when (ex is UnauthorizedAccessException || ex is IOException)
+                {
+                    _currentDirectory = previousDirectory;
+                    NotifyPropertyChanged("CurrentDirectory");
+                    MessageBox.Show(ex.Message, Constants.MessageBoxTitle, MessageBoxButtons.OK);
+                    return;
+                }
                 this.RenderCurrentPathPanel();
             }
         }
@@ -187,10 +199,12 @@ namespace BlobBrowser.UIControls
             IEnumerable<ExplorerGridItem> files = FileExplorerControl.GetFileExplorerItems(_currentDirectory);
 
             // A fresh image list per load keeps icon indices aligned with this listing only; the
-            // previous list is replaced, not disposed.
+            // previous list is replaced and disposed.
             ImageList imageList = new ImageList() { ColorDepth = ColorDepth.Depth32Bit };
             var iconManager = new IconListManager(imageList, IconReader.IconSize.Small);
+            ImageList previousImageList = lvFiles.SmallImageList;
             lvFiles.SmallImageList = imageList;
+            previousImageList?.Dispose();
 
             lvFiles.Items.Clear();
             foreach (var file in files)

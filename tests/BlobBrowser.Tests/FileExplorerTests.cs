@@ -63,6 +63,31 @@ namespace BlobBrowser.Tests
         }
 
         [Fact]
+        public void AFolderThatCannotBeListedIsRefusedAndTheCurrentFolderStays()
+        {
+            StandIn.UseWindowsFormsContext();
+            string folder = StandIn.NewFolder();
+            Directory.CreateDirectory(Path.Combine(folder, "gone"));
+            using (var form = new Form())
+            {
+                var explorer = new FileExplorerControl { Dock = DockStyle.Fill };
+                form.Controls.Add(explorer);
+                form.Show();
+                var list = StandIn.Field<ListView>(explorer, "lvFiles");
+                explorer.CurrentDirectory = folder;
+                // Removed by someone else after it was listed.
+                Directory.Delete(Path.Combine(folder, "gone"));
+                list.Items[0].Selected = true;
+
+                var shown = StandIn.AnswerMessageBoxes(1, () => StandIn.Raise(explorer, "lvFiles_DoubleClick"));
+
+                Assert.Contains("gone", shown[0]);
+                Assert.Equal(folder, explorer.CurrentDirectory);
+                Assert.Equal(new[] { "gone" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+            }
+        }
+
+        [Fact]
         public void ExplorerButtonOpensTheCurrentFolderInTheFileManager()
         {
             StandIn.UseWindowsFormsContext();

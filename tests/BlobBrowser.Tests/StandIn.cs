@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -75,6 +76,30 @@ namespace BlobBrowser.Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+        }
+
+        /// <summary>
+        /// Runs the action and the window messages until the program has shown that many message
+        /// boxes; each is closed as a user would with OK. Gives back their texts.
+        /// </summary>
+        public static List<string> AnswerMessageBoxes(int count, Action action)
+        {
+            var texts = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        texts.Add(Field<string>(box, "msgbox_text"));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+                Pump(() => texts.Count >= count);
+            }
+            return texts;
         }
 
         /// <summary>
