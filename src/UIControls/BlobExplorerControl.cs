@@ -141,12 +141,13 @@ namespace BlobBrowser.UIControls
 
         private void cbView_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // The view is kept even while no container is chosen, so the first listing uses it.
+            _listType = cbView.Text;
             // InitializeUIComponent sets cbView.SelectedIndex while no container is loaded yet,
             // and this guard stops that from starting a listing.
             if (cbContainers.SelectedIndex == -1 || cbContainers.Text == Constants.DefaultConboBoxText)
                 return;
 
-            _listType = cbView.Text;
             RefreshBlobs();
         }
 
@@ -170,9 +171,10 @@ namespace BlobBrowser.UIControls
         private void loadContainerWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             this.MainForm.SetProgressBar(true);
-            // Runs on a worker thread. The container list is handed to RunWorkerCompleted through
-            // e.Result, which runs back on the UI thread.
-            e.Result = UserContext.CurrentBlobClient.ListContainers(); 
+            // Runs on a worker thread. The library's list is read only as it is walked, so it is
+            // walked here, and a failure reaches RunWorkerCompleted as e.Error. The container list
+            // is handed to RunWorkerCompleted through e.Result, which runs back on the UI thread.
+            e.Result = UserContext.CurrentBlobClient.ListContainers().ToList();
         }
       
         private void loadContainerWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -180,9 +182,14 @@ namespace BlobBrowser.UIControls
             lvFiles.Items.Clear();
             cbContainers.Items.Clear();
 
-            var resultList = e.Result as IEnumerable<CloudBlobContainer>;
+            // A failed listing has no result; its error is shown.
+            var resultList = e.Error == null ? e.Result as IEnumerable<CloudBlobContainer> : null;
             // An empty or failed result clears the lists and leaves no containers to pick.
-            if (resultList == null || resultList.Count() == 0)
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, Constants.MessageBoxTitle, MessageBoxButtons.OK);
+            }
+            else if (resultList == null || resultList.Count() == 0)
             {
                 MessageBox.Show("Not containers found", Constants.MessageBoxTitle, 
                     MessageBoxButtons.OK);
@@ -214,9 +221,18 @@ namespace BlobBrowser.UIControls
         private void loadBlobsWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Runs on the UI thread. All the ListView and status updates below depend on that.
-            var resultList = e.Result as IList<IListBlobItem>;
+            // A failed listing has no result.
+            var resultList = e.Error == null ? e.Result as IList<IListBlobItem> : null;
             
             lvFiles.Items.Clear();
+
+            // A failed listing leaves the list empty and shows its error.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, Constants.MessageBoxTitle, MessageBoxButtons.OK);
+                this.MainForm.SetProgressBar(false);
+                return;
+            }
 
             // Create an instance of the ImageList control.
             ImageList imageList = new ImageList
@@ -228,8 +244,10 @@ namespace BlobBrowser.UIControls
             IconListManager iconListManager = new IconListManager(imageList, IconReader.IconSize.Small);
        
             // A fresh ImageList is created for each load, so icon indexes from an earlier listing
-            // are never reused.
+            // are never reused; the earlier one is disposed.
+            ImageList previousImageList = lvFiles.SmallImageList;
             lvFiles.SmallImageList = imageList;
+            previousImageList?.Dispose();
             String sizeLabel;
             if (_listType == "Files")
             {
@@ -336,7 +354,9 @@ namespace BlobBrowser.UIControls
         private void deleteBlobsWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // The list is reloaded only after every delete has run, so removed rows disappear in
-            // one refresh.
+            // one refresh. A failed delete stops the rest, and its error is shown.
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message, Constants.MessageBoxTitle, MessageBoxButtons.OK);
             RefreshBlobs();
             this.MainForm.SetProgressBar(false);
         }

@@ -72,6 +72,36 @@ namespace BlobBrowser.Tests
         }
 
         [Fact]
+        public void FailedListingsShowTheirErrorAndStopTheProgressBar()
+        {
+            var account = StandIn.Account(1);
+            var wrongKey = StandIn.Account(2);
+            wrongKey.Key = "d3Jvbmcga2V5";
+            var container = StandIn.NewContainer(account, "a.txt");
+            BlobExplorerControl blobExplorer;
+
+            using (var form = OpenMainForm(out blobExplorer, account, wrongKey))
+            {
+                var progressBar = StandIn.Field<ToolStripProgressBar>(form, "progressBar");
+                var list = StandIn.Field<ListView>(blobExplorer, "lvFiles");
+                StandIn.Pump(() => ContainerNames(blobExplorer).Contains(container.Name));
+                container.Delete();
+
+                // A container deleted by someone else since the list was read.
+                var shown = StandIn.AnswerMessageBoxes(1, () => ChooseContainer(blobExplorer, container));
+                Assert.Contains("(404)", shown[0]);
+                StandIn.Pump(() => !progressBar.Visible);
+                Assert.Empty(list.Items);
+
+                // An account whose key the service refuses.
+                shown = StandIn.AnswerMessageBoxes(1, () => StandIn.Field<TabControl>(form, "tabAccounts").SelectedIndex = 1);
+                Assert.Contains("(403)", shown[0]);
+                StandIn.Pump(() => !progressBar.Visible);
+                Assert.Empty(ContainerNames(blobExplorer));
+            }
+        }
+
+        [Fact]
         public void BlobExplorerEntersAFolderGoesBackByPathButtonAndListsAllFilesFlat()
         {
             var account = StandIn.Account(1);
@@ -100,6 +130,24 @@ namespace BlobBrowser.Tests
                 StandIn.Field<ToolStripComboBox>(blobExplorer, "cbView").SelectedItem = "Files";
                 StandIn.Pump(() => names().SequenceEqual(new[] { "a.txt", "top/b.txt", "top/sub/c.txt" }));
                 StandIn.Pump(() => status.Text.StartsWith("3 blob(s)"));
+            }
+            container.Delete();
+        }
+
+        [Fact]
+        public void FilesViewChosenBeforeAContainerListsItFlat()
+        {
+            var account = StandIn.Account(1);
+            var container = StandIn.NewContainer(account, "a.txt", "top/b.txt");
+            BlobExplorerControl blobExplorer;
+
+            using (var form = OpenMainForm(out blobExplorer, account))
+            {
+                var list = StandIn.Field<ListView>(blobExplorer, "lvFiles");
+                StandIn.Field<ToolStripComboBox>(blobExplorer, "cbView").SelectedItem = "Files";
+                ChooseContainer(blobExplorer, container);
+                StandIn.Pump(() => list.Items.Count > 0);
+                Assert.Equal(new[] { "a.txt", "top/b.txt" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
             }
             container.Delete();
         }
