@@ -75,10 +75,10 @@ namespace BlobBrowser.UIControls
                      int mx = e.X;
                      int my = e.Y;
                      var rect = this.commandTabBar.GetTabRect(this.commandTabBar.SelectedIndex);
-                     // The hit box sits 15 pixels in from the tab's right edge and 2 pixels down,
-                     // as a 12 by 12 square. Edge pixels do not count because the comparisons are
-                     // strict.
-                     rect.Offset(rect.Width - 15, 2);
+                     // The hit box is where DrawItem draws the close icon: 18 pixels in from the
+                     // tab's right edge and 5 pixels from the top, as a 12 by 12 square. Edge
+                     // pixels do not count because the comparisons are strict.
+                     rect.Offset(rect.Width - 18, 5 - rect.Y);
                      rect.Width = CloseIconSize;
                      rect.Height = CloseIconSize;
                      var isActive = mx > rect.X && mx < rect.Right
@@ -87,9 +87,11 @@ namespace BlobBrowser.UIControls
                      if (isActive)
                      {
                          // The colour entry goes first so no colour is kept for a page that has
-                         // already been removed.
+                         // already been removed. The page and its output control are disposed.
+                         TabPage closedPage = this.commandTabBar.SelectedTab;
                          _tabColors.Remove(this.commandTabBar.SelectedTab);
                          this.commandTabBar.TabPages.Remove(commandTabBar.SelectedTab);
+                         closedPage.Dispose();
                      }
                     break;
 
