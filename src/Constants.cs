@@ -11,7 +11,7 @@ namespace BlobBrowser
         /// </summary>
         private static string _azcopy;
 
-        public static string AcCopy
+        public static string AzCopy
         {
             get {
                 // The path is resolved on first use and then cached; later calls skip the file
@@ -49,6 +49,6 @@ namespace BlobBrowser
         /// </summary>
         public static int MaxListBlobResults = 5000;
 
-        public static string DefaultConboBoxText = "--Please select--";
+        public static string DefaultComboBoxText = "--Please select--";
     }
 }

@@ -25,9 +25,9 @@ namespace BlobBrowser
 
         public static void CheckAccount(Account account)
         {
-            CloudStorageAccount storageAcount;
+            CloudStorageAccount storageAccount;
             // The library takes an empty key as a shared key that can sign nothing.
-            if(string.IsNullOrEmpty(account.Key) || !CloudStorageUtils.TryParse(account, out storageAcount))
+            if(string.IsNullOrEmpty(account.Key) || !CloudStorageUtils.TryParse(account, out storageAccount))
             {
                 throw new ApplicationException("The account is invalid.");
             }

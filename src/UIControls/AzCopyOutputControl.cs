@@ -40,7 +40,7 @@ namespace BlobBrowser.UIControls
         private void azCopyWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             // Run blocks until AzCopy exits, so it must stay off the UI thread.
-            new ProcessLauncher().Run(Constants.AcCopy, _azCopyParameter, Process_DataReceived, Process_DataReceived, Process_Exited);
+            new ProcessLauncher().Run(Constants.AzCopy, _azCopyParameter, Process_DataReceived, Process_DataReceived, Process_Exited);
         }
 
         private void Process_DataReceived(object sender, DataReceivedEventArgs e)

@@ -67,7 +67,7 @@ namespace BlobBrowser.UIControls
         {
             // The placeholder entry stays in the list after loading, so picking it must not be
             // treated as a container.
-            if (cbContainers == null || cbContainers.SelectedItem.ToString() == Constants.DefaultConboBoxText)
+            if (cbContainers == null || cbContainers.SelectedItem.ToString() == Constants.DefaultComboBoxText)
                 return;
 
             _currentContainer = cbContainers.SelectedItem as CloudBlobContainer;
@@ -145,7 +145,7 @@ namespace BlobBrowser.UIControls
             _listType = cbView.Text;
             // InitializeUIComponent sets cbView.SelectedIndex while no container is loaded yet,
             // and this guard stops that from starting a listing.
-            if (cbContainers.SelectedIndex == -1 || cbContainers.Text == Constants.DefaultConboBoxText)
+            if (cbContainers.SelectedIndex == -1 || cbContainers.Text == Constants.DefaultComboBoxText)
                 return;
 
             RefreshBlobs();
@@ -203,8 +203,8 @@ namespace BlobBrowser.UIControls
 
                 // The placeholder is added last and shown as the current text, so no container is
                 // selected until the user picks one.
-                cbContainers.Items.Add(Constants.DefaultConboBoxText);
-                cbContainers.Text = Constants.DefaultConboBoxText;
+                cbContainers.Items.Add(Constants.DefaultComboBoxText);
+                cbContainers.Text = Constants.DefaultComboBoxText;
             }
 
             this.MainForm.SetProgressBar(false);
@@ -519,7 +519,7 @@ namespace BlobBrowser.UIControls
         private bool HasContainerSelected()
         {
             // Shows its own message, so callers only need to return when it fails.
-            if (cbContainers == null || cbContainers.Text == Constants.DefaultConboBoxText)
+            if (cbContainers == null || cbContainers.Text == Constants.DefaultComboBoxText)
             {
                 MessageBox.Show("No container selected", Constants.MessageBoxTitle, 
                     MessageBoxButtons.OK);

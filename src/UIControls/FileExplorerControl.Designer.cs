@@ -36,12 +36,12 @@ namespace BlobBrowser.UIControls
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.btnExplorer = new System.Windows.Forms.ToolStripButton();
             this.cbDrives = new System.Windows.Forms.ComboBox();
-            this.pnlCurrrentDirectory = new System.Windows.Forms.Panel();
+            this.pnlCurrentDirectory = new System.Windows.Forms.Panel();
             this.tbCurrentDirectory = new System.Windows.Forms.TextBox();
             this.lvFiles = new System.Windows.Forms.ListView();
             this.fileExplorerLayout.SuspendLayout();
             this.toolStrip.SuspendLayout();
-            this.pnlCurrrentDirectory.SuspendLayout();
+            this.pnlCurrentDirectory.SuspendLayout();
             this.SuspendLayout();
             // 
             // fileExplorerLayout
@@ -50,7 +50,7 @@ namespace BlobBrowser.UIControls
             this.fileExplorerLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.fileExplorerLayout.Controls.Add(this.toolStrip, 0, 0);
             this.fileExplorerLayout.Controls.Add(this.cbDrives, 0, 1);
-            this.fileExplorerLayout.Controls.Add(this.pnlCurrrentDirectory, 0, 2);
+            this.fileExplorerLayout.Controls.Add(this.pnlCurrentDirectory, 0, 2);
             this.fileExplorerLayout.Controls.Add(this.lvFiles, 0, 3);
             this.fileExplorerLayout.Dock = System.Windows.Forms.DockStyle.Fill;
             this.fileExplorerLayout.Location = new System.Drawing.Point(0, 0);
@@ -127,14 +127,14 @@ namespace BlobBrowser.UIControls
             this.cbDrives.TabIndex = 2;
             this.cbDrives.SelectedIndexChanged += new System.EventHandler(this.cbDrives_SelectedIndexChanged);
             // 
-            // pnlCurrrentDirectory
+            // pnlCurrentDirectory
             // 
-            this.pnlCurrrentDirectory.Controls.Add(this.tbCurrentDirectory);
-            this.pnlCurrrentDirectory.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlCurrrentDirectory.Location = new System.Drawing.Point(3, 53);
-            this.pnlCurrrentDirectory.Name = "pnlCurrrentDirectory";
-            this.pnlCurrrentDirectory.Size = new System.Drawing.Size(410, 19);
-            this.pnlCurrrentDirectory.TabIndex = 4;
+            this.pnlCurrentDirectory.Controls.Add(this.tbCurrentDirectory);
+            this.pnlCurrentDirectory.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlCurrentDirectory.Location = new System.Drawing.Point(3, 53);
+            this.pnlCurrentDirectory.Name = "pnlCurrentDirectory";
+            this.pnlCurrentDirectory.Size = new System.Drawing.Size(410, 19);
+            this.pnlCurrentDirectory.TabIndex = 4;
             // 
             // tbCurrentDirectory
             // 
@@ -171,8 +171,8 @@ namespace BlobBrowser.UIControls
             this.fileExplorerLayout.PerformLayout();
             this.toolStrip.ResumeLayout(false);
             this.toolStrip.PerformLayout();
-            this.pnlCurrrentDirectory.ResumeLayout(false);
-            this.pnlCurrrentDirectory.PerformLayout();
+            this.pnlCurrentDirectory.ResumeLayout(false);
+            this.pnlCurrentDirectory.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -188,7 +188,7 @@ namespace BlobBrowser.UIControls
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripButton btnExplorer;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.Panel pnlCurrrentDirectory;
+        private System.Windows.Forms.Panel pnlCurrentDirectory;
         private System.Windows.Forms.TextBox tbCurrentDirectory;
     }
 }

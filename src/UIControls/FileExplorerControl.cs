@@ -133,12 +133,12 @@ namespace BlobBrowser.UIControls
             };
             uploadMenu.Click += this.upload_Click;
             contextMenuStrip.Items.Add(uploadMenu);
-            ToolStripMenuItem exploerMenu = new ToolStripMenuItem()
+            ToolStripMenuItem explorerMenu = new ToolStripMenuItem()
             {
                 Text = "Explorer"
             };
-            exploerMenu.Click += this.explorer_Click;
-            contextMenuStrip.Items.Add(exploerMenu);
+            explorerMenu.Click += this.explorer_Click;
+            contextMenuStrip.Items.Add(explorerMenu);
             lvFiles.ContextMenuStrip = contextMenuStrip;
 
             // Only fixed and network drives are offered.
@@ -153,7 +153,7 @@ namespace BlobBrowser.UIControls
         {
             // The old buttons are removed but not disposed, so each navigation leaves them to the
             // finalizer.
-            pnlCurrrentDirectory.Controls.Clear();
+            pnlCurrentDirectory.Controls.Clear();
 
             using (Graphics g = this.CreateGraphics())
             {
@@ -186,8 +186,8 @@ namespace BlobBrowser.UIControls
                             Image = Properties.Resources.ArrowIcon
                         };
                         pos += arrow.Width;
-                        pnlCurrrentDirectory.Controls.Add(btn);
-                        pnlCurrrentDirectory.Controls.Add(arrow);
+                        pnlCurrentDirectory.Controls.Add(btn);
+                        pnlCurrentDirectory.Controls.Add(arrow);
                     }
 
                 }

@@ -21,7 +21,7 @@ namespace BlobBrowser.UIForms
             this.cbV = new System.Windows.Forms.CheckBox();
             this.cbZ = new System.Windows.Forms.CheckBox();
             this.cbL = new System.Windows.Forms.CheckBox();
-            this.tbDeskKey = new System.Windows.Forms.TextBox();
+            this.tbDestKey = new System.Windows.Forms.TextBox();
             this.cbMov = new System.Windows.Forms.CheckBox();
             this.tbNC = new System.Windows.Forms.TextBox();
             this.tbCommand = new System.Windows.Forms.TextBox();
@@ -128,14 +128,14 @@ namespace BlobBrowser.UIForms
             this.cbL.UseVisualStyleBackColor = true;
             this.cbL.CheckedChanged += new System.EventHandler(this.InputChanged);
             // 
-            // tbDeskKey
+            // tbDestKey
             // 
-            this.tbDeskKey.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tbDeskKey.Location = new System.Drawing.Point(83, 163);
-            this.tbDeskKey.Name = "tbDeskKey";
-            this.tbDeskKey.Size = new System.Drawing.Size(457, 20);
-            this.tbDeskKey.TabIndex = 29;
-            this.tbDeskKey.TextChanged += new System.EventHandler(this.InputChanged);
+            this.tbDestKey.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tbDestKey.Location = new System.Drawing.Point(83, 163);
+            this.tbDestKey.Name = "tbDestKey";
+            this.tbDestKey.Size = new System.Drawing.Size(457, 20);
+            this.tbDestKey.TabIndex = 29;
+            this.tbDestKey.TextChanged += new System.EventHandler(this.InputChanged);
             // 
             // cbMov
             // 
@@ -456,7 +456,7 @@ namespace BlobBrowser.UIForms
             this.topLayout.Controls.Add(this.tbCommand, 1, 15);
             this.topLayout.Controls.Add(this.tbNC, 1, 8);
             this.topLayout.Controls.Add(this.cbMov, 1, 7);
-            this.topLayout.Controls.Add(this.tbDeskKey, 1, 6);
+            this.topLayout.Controls.Add(this.tbDestKey, 1, 6);
             this.topLayout.Controls.Add(this.cbL, 1, 5);
             this.topLayout.Controls.Add(this.cbZ, 1, 14);
             this.topLayout.Controls.Add(this.cbV, 1, 11);
@@ -566,7 +566,7 @@ namespace BlobBrowser.UIForms
         private System.Windows.Forms.CheckBox cbV;
         private System.Windows.Forms.CheckBox cbZ;
         private System.Windows.Forms.CheckBox cbL;
-        private System.Windows.Forms.TextBox tbDeskKey;
+        private System.Windows.Forms.TextBox tbDestKey;
         private System.Windows.Forms.CheckBox cbMov;
         private System.Windows.Forms.TextBox tbNC;
         private System.Windows.Forms.TextBox tbCommand;

@@ -46,7 +46,7 @@ namespace BlobBrowser.UIForms
             // Any value other than "block" leaves this unchecked, which yields /blobtype:page.
             rbBlockBlob.Checked = _azCopyParameter.BlobType == "block";
             cbL.Checked = _azCopyParameter.ListOnly;
-            tbDeskKey.Text = _azCopyParameter.DestKey;
+            tbDestKey.Text = _azCopyParameter.DestKey;
             cbMov.Checked = _azCopyParameter.Move;
             // A null NC leaves the box empty, which drops /NC from the command.
             tbNC.Text = _azCopyParameter.NC.HasValue ? _azCopyParameter.NC.Value.ToString(CultureInfo.InvariantCulture) : "";
@@ -113,7 +113,7 @@ namespace BlobBrowser.UIForms
                     tbDestination.Text,
                     tbFilePattern.Text);
             }
-            tbCommand.Text = string.Format("{0} {1}", Constants.AcCopy, _azCopyParameterString);
+            tbCommand.Text = string.Format("{0} {1}", Constants.AzCopy, _azCopyParameterString);
         }
 
         /// <summary>

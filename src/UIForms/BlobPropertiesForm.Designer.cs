@@ -56,7 +56,7 @@ namespace BlobBrowser.UIForms
             this.lbCacheControl = new System.Windows.Forms.Label();
             this.lbContentLanguage = new System.Windows.Forms.Label();
             this.lbContentType = new System.Windows.Forms.Label();
-            this.labelContentMDS = new System.Windows.Forms.Label();
+            this.lbContentMD5 = new System.Windows.Forms.Label();
             this.tbEncoding = new System.Windows.Forms.TextBox();
             this.tbLanguage = new System.Windows.Forms.TextBox();
             this.tbMD5 = new System.Windows.Forms.TextBox();
@@ -383,7 +383,7 @@ namespace BlobBrowser.UIForms
             this.contentLayout.Controls.Add(this.lbCacheControl, 0, 4);
             this.contentLayout.Controls.Add(this.lbContentLanguage, 0, 1);
             this.contentLayout.Controls.Add(this.lbContentType, 0, 3);
-            this.contentLayout.Controls.Add(this.labelContentMDS, 0, 2);
+            this.contentLayout.Controls.Add(this.lbContentMD5, 0, 2);
             this.contentLayout.Controls.Add(this.tbEncoding, 1, 0);
             this.contentLayout.Controls.Add(this.tbLanguage, 1, 1);
             this.contentLayout.Controls.Add(this.tbMD5, 1, 2);
@@ -445,16 +445,16 @@ namespace BlobBrowser.UIForms
             this.lbContentType.Text = "ContentType";
             this.lbContentType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // labelContentMDS
+            // lbContentMD5
             // 
-            this.labelContentMDS.AutoSize = true;
-            this.labelContentMDS.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.labelContentMDS.Location = new System.Drawing.Point(3, 40);
-            this.labelContentMDS.Name = "labelContentMDS";
-            this.labelContentMDS.Size = new System.Drawing.Size(94, 20);
-            this.labelContentMDS.TabIndex = 6;
-            this.labelContentMDS.Text = "MD5";
-            this.labelContentMDS.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbContentMD5.AutoSize = true;
+            this.lbContentMD5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbContentMD5.Location = new System.Drawing.Point(3, 40);
+            this.lbContentMD5.Name = "lbContentMD5";
+            this.lbContentMD5.Size = new System.Drawing.Size(94, 20);
+            this.lbContentMD5.TabIndex = 6;
+            this.lbContentMD5.Text = "MD5";
+            this.lbContentMD5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbEncoding
             // 
@@ -711,7 +711,7 @@ namespace BlobBrowser.UIForms
         private System.Windows.Forms.Label lbCacheControl;
         private System.Windows.Forms.Label lbContentLanguage;
         private System.Windows.Forms.Label lbContentType;
-        private System.Windows.Forms.Label labelContentMDS;
+        private System.Windows.Forms.Label lbContentMD5;
         private System.Windows.Forms.TextBox tbEncoding;
         private System.Windows.Forms.TextBox tbLanguage;
         private System.Windows.Forms.TextBox tbMD5;

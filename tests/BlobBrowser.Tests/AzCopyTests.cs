@@ -25,7 +25,7 @@ namespace BlobBrowser.Tests
 
         private static int Run(string arguments)
         {
-            return new ProcessLauncher().Run(Constants.AcCopy, arguments, (s, e) => { }, (s, e) => { }, ret => { });
+            return new ProcessLauncher().Run(Constants.AzCopy, arguments, (s, e) => { }, (s, e) => { }, ret => { });
         }
 
         [Fact]

@@ -27,7 +27,7 @@ namespace BlobBrowser.Tests
             // Isolated storage lives under XDG_CONFIG_HOME on Mono: keep the user's saved accounts
             // out of reach of the tests.
             UseFreshConfiguration();
-            // Constants.AcCopy looks for .\AzCopy\AzCopy.exe from the working folder; the test
+            // Constants.AzCopy looks for .\AzCopy\AzCopy.exe from the working folder; the test
             // command builds the AzCopy stand-in beside the tests.
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
         }
