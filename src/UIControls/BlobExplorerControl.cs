@@ -406,15 +406,15 @@ namespace BlobBrowser.UIControls
             ContextMenuStrip cms = new ContextMenuStrip();
             // The context menu reuses the toolbar click handlers, so both routes run the same
             // selection checks.
-            ToolStripMenuItem item1 = new ToolStripMenuItem {Text = "Download"};
-            item1.Click += new EventHandler(download_Click);
-            cms.Items.Add(item1);
-            ToolStripMenuItem item2 = new ToolStripMenuItem {Text = "Delete"};
-            item2.Click += new EventHandler(delete_Click);
-            cms.Items.Add(item2);
-            ToolStripMenuItem item3 = new ToolStripMenuItem {Text = "Properties"};
-            item3.Click += new EventHandler(properties_Click);
-            cms.Items.Add(item3);
+            ToolStripMenuItem downloadItem = new ToolStripMenuItem {Text = "Download"};
+            downloadItem.Click += new EventHandler(download_Click);
+            cms.Items.Add(downloadItem);
+            ToolStripMenuItem deleteItem = new ToolStripMenuItem {Text = "Delete"};
+            deleteItem.Click += new EventHandler(delete_Click);
+            cms.Items.Add(deleteItem);
+            ToolStripMenuItem propertiesItem = new ToolStripMenuItem {Text = "Properties"};
+            propertiesItem.Click += new EventHandler(properties_Click);
+            cms.Items.Add(propertiesItem);
 
             lvFiles.ContextMenuStrip = cms;
 
@@ -444,13 +444,13 @@ namespace BlobBrowser.UIControls
                 btnContainer.Click += new EventHandler(btnPath_Click);
                 x += btnContainer.Width;
 
-                Button btnArrow2 = new Button
+                Button btnContainerArrow = new Button
                                    {Width = 13, Location = new Point(x, 0), Image = Resources.ArrowIcon};
-                x += btnArrow2.Width;
+                x += btnContainerArrow.Width;
 
 
                 pnlCurrentRelativePath.Controls.Add(btnContainer);
-                pnlCurrentRelativePath.Controls.Add(btnArrow2);
+                pnlCurrentRelativePath.Controls.Add(btnContainerArrow);
 
                 // Strips the container URI in case the path holds it, so only the folder segments
                 // remain to split.
@@ -474,16 +474,16 @@ namespace BlobBrowser.UIControls
                         btnPath.Click += new EventHandler(btnPath_Click);
                         x += btnPath.Width;
 
-                        Button btnArrow3 = new Button
+                        Button btnPathArrow = new Button
                                                {
                                                    Width = 13, 
                                                    Location = new Point(x, 0),
                                                    Image = Resources.ArrowIcon
                                                };
-                        x += btnArrow3.Width;
+                        x += btnPathArrow.Width;
 
                         pnlCurrentRelativePath.Controls.Add(btnPath);
-                        pnlCurrentRelativePath.Controls.Add(btnArrow3);
+                        pnlCurrentRelativePath.Controls.Add(btnPathArrow);
 
                     }
                 } 
