@@ -11,7 +11,7 @@ namespace BlobBrowser
             var drives = DriveInfo.GetDrives();
             // Removable, optical and RAM drives are left out.
             var nets = drives.Where(d => d.DriveType == DriveType.Fixed || d.DriveType == DriveType.Network);
-            return nets.ToList<DriveInfo>();
+            return nets.ToList();
         }
     }
 }

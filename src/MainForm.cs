@@ -72,7 +72,7 @@ namespace BlobBrowser
             // For now, let's take the first account as current account
             UserContext.CurrentAccount = UserConfigurationManager.UserConfiguration.Accounts[0];
 
-            // Type init: Create a dynamic tab for each account
+            // Create a dynamic tab for each account
             foreach (var account in UserConfigurationManager.UserConfiguration.Accounts)
             {
                 TabPage tp = new TabPage()

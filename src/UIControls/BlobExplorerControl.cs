@@ -558,8 +558,7 @@ namespace BlobBrowser.UIControls
                 return "";
             // The container URI and relative path are joined with a slash. A container ending in
             // "/c" with the path "a/b/" gives ".../c/a/b/".
-            var currentPath = string.Format("{0}/{1}", _currentContainer.Uri, _currentRelativePath);
-            return currentPath;
+            return string.Format("{0}/{1}", _currentContainer.Uri, _currentRelativePath);
         }
 
         public string GetContainerPath()

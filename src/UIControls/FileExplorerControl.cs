@@ -101,8 +101,7 @@ namespace BlobBrowser.UIControls
         }
         private void explorer_Click(object sender, EventArgs e)
         {
-            string command = string.Format("explorer.exe");
-            Process.Start(command, this._currentDirectory);
+            Process.Start("explorer.exe", this._currentDirectory);
         }
 
         private void btnPath_Click(object sender,EventArgs e)

@@ -72,8 +72,6 @@ namespace BlobBrowser.UIControls
                      {
                          break;
                      }
-                     int mx = e.X;
-                     int my = e.Y;
                      var rect = this.commandTabBar.GetTabRect(this.commandTabBar.SelectedIndex);
                      // The hit box is where DrawItem draws the close icon: 18 pixels in from the
                      // tab's right edge and 5 pixels from the top, as a 12 by 12 square. Edge
@@ -81,16 +79,16 @@ namespace BlobBrowser.UIControls
                      rect.Offset(rect.Width - 18, 5 - rect.Y);
                      rect.Width = CloseIconSize;
                      rect.Height = CloseIconSize;
-                     var isActive = mx > rect.X && mx < rect.Right
-                         && my > rect.Y && my < rect.Bottom;
+                     var isActive = e.X > rect.X && e.X < rect.Right
+                         && e.Y > rect.Y && e.Y < rect.Bottom;
 
                      if (isActive)
                      {
                          // The colour entry goes first so no colour is kept for a page that has
                          // already been removed. The page and its output control are disposed.
                          TabPage closedPage = this.commandTabBar.SelectedTab;
-                         _tabColors.Remove(this.commandTabBar.SelectedTab);
-                         this.commandTabBar.TabPages.Remove(commandTabBar.SelectedTab);
+                         _tabColors.Remove(closedPage);
+                         this.commandTabBar.TabPages.Remove(closedPage);
                          closedPage.Dispose();
                      }
                     break;
