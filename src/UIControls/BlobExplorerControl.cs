@@ -221,18 +221,16 @@ namespace BlobBrowser.UIControls
         private void loadBlobsWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Runs on the UI thread. All the ListView and status updates below depend on that.
-            // A failed listing has no result.
-            var resultList = e.Error == null ? e.Result as IList<IListBlobItem> : null;
-            
             lvFiles.Items.Clear();
 
-            // A failed listing leaves the list empty and shows its error.
+            // A failed listing has no result; it leaves the list empty and shows its error.
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.Message, Constants.MessageBoxTitle, MessageBoxButtons.OK);
                 this.MainForm.SetProgressBar(false);
                 return;
             }
+            var resultList = e.Result as IList<IListBlobItem>;
 
             // Create an instance of the ImageList control.
             ImageList imageList = new ImageList
